@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using Brironix.Mfg.UI.FrameWork;
-using Brironix.Mfg.UI.ExceptionManagement;
 using Brironix.Mfg.UI.Searches;
-using Brironix.Mfg.UI.Lib;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

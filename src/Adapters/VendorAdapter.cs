@@ -2082,7 +2082,7 @@ vendorBO = null;
             string result = "";
             try
             {
-                vendorBO.GetvendorPPGlobalFields(
+                result = vendorBO.GetvendorPPGlobalFields(
                         vendorNum,
                         purPoint);
             }
@@ -2110,7 +2110,7 @@ vendorBO = null;
             string result = "";
             try
             {
-                vendorBO.GetvendCntGlobalFields(
+                result = vendorBO.GetvendCntGlobalFields(
                         vendorNum,
                         purPoint,
                         conNum);
@@ -2838,6 +2838,7 @@ vendorBO = null;
         #region Service Connect Methods
         private void onBOConnect()
         {
+            setExtendedPropsForSecurity();
         }
         
         /// <summary>

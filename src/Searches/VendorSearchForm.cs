@@ -9,7 +9,7 @@ namespace Brironix.Mfg.UI.Searches
     /// <summary>
     /// This form allows you to search for Vendors in the Vendor Maintenance program.
     /// </summary>
-    public partial class VendorSearchForm : Brironix.Mfg.UI.EpiSearchBase
+    public partial class VendorSearchForm : Brironix.Mfg.UI.Searches.EpiSearchBase
     {
         private System.ComponentModel.IContainer components;
         private Brironix.Mfg.BO.VendorDataSet ds;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 #region Additional Namespaces
 using Brironix.Mfg.UI.FrameWork;
-using Brironix.Mfg.UI.ExceptionManagement;
 using Brironix.Mfg.BO;
 #endregion
 

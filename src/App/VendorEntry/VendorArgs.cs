@@ -1,6 +1,5 @@
 using System;
 using Brironix.Mfg.UI.FrameWork;
-using Brironix.Mfg.UI.ExceptionManagement;
 using System.Windows.Forms;
 
 namespace Brironix.Mfg.UI.App.VendorEntry
