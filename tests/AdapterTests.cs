@@ -111,6 +111,68 @@ namespace Brironix.Mfg.UI.Tests
         }
 
         [Fact]
+        public void FieldRulesChangeTheVendorThroughTheServer()
+        {
+            Database database = new Database();
+            database.Data.Tables["Country"].Rows.Add("MAIN", 49, "Germany", "DE");
+            EpiTransaction main = Server.Sender("MAIN", database);
+            VendorAdapter adapter = Server.Connected(main);
+            adapter.GetByID(Server.AddVendor(main, "ACME", "Acme Supply"));
+            DataRow vendor = adapter.VendorData.Tables[0].Rows[0];
+
+            Assert.True(adapter.ChangeVendCountry(49));
+            Assert.Equal("Germany", vendor["Country"]);
+            using (Ui ui = new Ui())
+            {
+                Assert.False(adapter.ChangeVendCountry(7));
+                Assert.Single(ui.Messages);
+            }
+            Assert.Equal(49, vendor["CountryNum"]);
+
+            string message;
+            vendor["TaxPayerID"] = "FR123";
+            Assert.True(adapter.CheckVATFormat(out message));
+            Assert.Contains("DE", message);
+            vendor["TaxPayerID"] = "DE123";
+            adapter.CheckVATFormat(out message);
+            Assert.Equal("", message);
+        }
+
+        [Fact]
+        public void GlobalVendorsAreOfferedToOtherCompaniesUntilLinkedOrSkipped()
+        {
+            Database database = new Database();
+            EpiTransaction main = Server.Sender("MAIN", database);
+            int acme = Server.AddVendor(main, "ACME", "Acme Supply");
+            int bolt = Server.AddVendor(main, "BOLT", "Bolt Works");
+            VendorAdapter owner = Server.Connected(main);
+            foreach (int num in new[] { acme, bolt })
+            {
+                owner.clearData();
+                owner.GetByID(num);
+                Assert.True(owner.ChangeVendGlobalVendor(true));
+                owner.Update();
+            }
+            VendorAdapter east = Server.Connected(Server.Sender("EAST", database));
+
+            Assert.True(east.GlbVendorsExist());
+            Assert.True(east.GetGlbVendorList(""));
+            Assert.Equal(new[] { "ACME", "BOLT" }, Server.Column(east.GlbVendorData.Tables["GlbVendor"], "VendorID"));
+            string message;
+            Assert.True(east.PreLinkGlbVendor("MAIN", acme, out message));
+            Assert.Contains("ACME", message);
+            Assert.True(east.LinkGlbVendor("MAIN", acme));
+            Assert.Equal(new[] { "ACME" }, Server.Column(east.VendorData.Tables[0], "VendorID"));
+            Assert.Equal("EAST", east.VendorData.Tables[0].Rows[0]["Company"]);
+            Assert.True(east.SkipGlbVendor("MAIN", bolt));
+            Assert.False(east.GlbVendorsExist());
+
+            Assert.True(east.UnlinkGlbVendor("MAIN", acme));
+            Assert.Equal(false, east.VendorData.Tables[0].Rows[0]["GlbFlag"]);
+            Assert.True(east.GlbVendorsExist());
+        }
+
+        [Fact]
         public void ARefusingBeforeAdapterMethodHandlerStopsTheCall()
         {
             int acme = Server.AddVendor(sender, "ACME", "Acme Supply");

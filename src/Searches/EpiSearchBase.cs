@@ -79,7 +79,7 @@ namespace Brironix.Mfg.UI.Searches
             btnOptions = AddButton("btnOptions", "Options", 123, null);
             btnCancel = AddButton("btnCancel", "Cancel", 147, delegate { DialogResult = DialogResult.Cancel; Close(); });
             btnNamedSearch = AddButton("btnNamedSearch", "Named Search", 8, null);
-            btnNamedSearch.Left = 345;
+            btnNamedSearch.SetBounds(345, 8, 90, 23);
             cmbNamedSearch = new NamedSearchCombo();
             cmbNamedSearch.Name = "cmbNamedSearch";
             cmbNamedSearch.SetBounds(40, 8, 300, 21);

@@ -155,9 +155,11 @@ namespace Infragistics.Win.UltraWinGrid
         internal void MoveColumn(DataGridViewColumn column, int position)
         {
             List<DataGridViewColumn> order = DisplayOrder();
-            order.Remove(column);
-            order.Insert(Math.Max(0, Math.Min(position, order.Count)), column);
-            SetDisplayOrder(order);
+            int from = order.IndexOf(column);
+            order.RemoveAt(from);
+            position = Math.Max(0, Math.Min(position, order.Count));
+            order.Insert(position, column);
+            SetDisplayOrder(order.Skip(Math.Min(from, position)).ToList());
         }
 
         /// <summary>Sorts the shown rows by the column's SortIndicator; other columns lose theirs.</summary>
