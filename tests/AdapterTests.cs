@@ -153,6 +153,12 @@ namespace Brironix.Mfg.UI.Tests
                 Assert.True(owner.ChangeVendGlobalVendor(true));
                 owner.Update();
             }
+            owner.VendorData.Tables[0].Rows[0]["GlobalLock"] = true;
+            owner.GetNewVendorPP(bolt);
+            owner.GetNewVendCntMain(bolt, "");
+            owner.Update();
+            Assert.Contains("Name", owner.GetvendorPPGlobalFields(bolt, "").Split(','));
+            Assert.Contains("Name", owner.GetvendCntGlobalFields(bolt, "", 1).Split(','));
             VendorAdapter east = Server.Connected(Server.Sender("EAST", database));
 
             Assert.True(east.GlbVendorsExist());
