@@ -80,6 +80,7 @@ namespace Brironix.Mfg.UI.Tests
             Assert.True(adapter.GetNewVendBank(acme));
             adapter.VendorData.Tables["VendBank"].Rows[0]["BankID"] = "B1";
             Assert.True(adapter.GetNewVendorAttch(acme));
+            Assert.True(adapter.GetNewVendCntMain(acme, ""));
             Assert.True(adapter.Update());
 
             DataSet saved = Server.Connected(sender).GetDataByVendID("ACME");
@@ -87,6 +88,7 @@ namespace Brironix.Mfg.UI.Tests
             Assert.Equal(2, saved.Tables["VendCnt"].Rows.Cast<DataRow>().Select(r => r["ConNum"]).Distinct().Count());
             Assert.Equal(new[] { "B1" }, Server.Column(saved.Tables["VendBank"], "BankID"));
             Assert.Equal(1, saved.Tables["VendorAttch"].Rows.Count);
+            Assert.Equal(1, saved.Tables["VendCntMain"].Rows.Count);
         }
 
         [Fact]

@@ -44,10 +44,6 @@ namespace Brironix.Mfg.Core
         public Database(string xmlFile)
             : this()
         {
-            if (string.IsNullOrEmpty(xmlFile))
-            {
-                throw new ArgumentException("A database file name is required.", "xmlFile");
-            }
             this.xmlFile = Path.GetFullPath(xmlFile);
             if (File.Exists(this.xmlFile))
             {

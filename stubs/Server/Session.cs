@@ -1,6 +1,5 @@
 // Stand-in for the application server: what a client holds after signing in (no sign-in is done):
 // a company and the database it talks to. Two sessions may share one database.
-using System;
 using System.Data;
 
 namespace Brironix.Mfg.Core
@@ -9,14 +8,6 @@ namespace Brironix.Mfg.Core
     {
         public Session(string companyID, Database database)
         {
-            if (string.IsNullOrEmpty(companyID))
-            {
-                throw new ArgumentException("A session needs a company ID.", "companyID");
-            }
-            if (database == null)
-            {
-                throw new ArgumentNullException("database");
-            }
             CompanyID = companyID;
             Database = database;
             ConnectionPool = new ConnectionPool(this);

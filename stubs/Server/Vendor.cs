@@ -16,10 +16,6 @@ namespace Brironix.Mfg.BO
 
         public Vendor(ConnectionPool pool)
         {
-            if (pool == null)
-            {
-                throw new ArgumentNullException("pool");
-            }
             database = pool.Session.Database;
             company = pool.Session.CompanyID;
         }
