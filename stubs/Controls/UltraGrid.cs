@@ -42,6 +42,16 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             };
             view.DataError += (sender, e) => e.ThrowException = false;
+            // Mono paints cell text with '&' as a mnemonic prefix; doubling it shows the text as it is.
+            view.CellFormatting += (sender, e) =>
+            {
+                string text = e.Value as string;
+                if (IsMono && text != null && text.Contains("&"))
+                {
+                    e.Value = text.Replace("&", "&&");
+                    e.FormattingApplied = true;
+                }
+            };
             view.Sorted += OnViewSorted;
             Controls.Add(view);
             DisplayLayout = new UltraGridLayout();
