@@ -227,12 +227,15 @@ namespace Brironix.Mfg.UI.Tests
         {
             Database database = new Database();
             database.RestrictColumn("BO.Vendor", "Vendor", "PayHold");
+            database.RestrictColumn("BO.Vendor", "GlbVendor", "PayHold");
             database.SetClassAttribute("Brironix.Mfg.BO.Vendor", "Name", "MaxLength", "50");
             VendorAdapter adapter = new VendorAdapter(Server.Sender("MAIN", database));
             DataTable vendor = adapter.VendorData.Tables["Vendor"];
+            DataTable glbVendor = adapter.GlbVendorData.Tables["GlbVendor"];
 
             Assert.True(adapter.BOConnect());
             Assert.Equal(true, vendor.Columns["PayHold"].ExtendedProperties["Secured"]);
+            Assert.Equal(true, glbVendor.Columns["PayHold"].ExtendedProperties["Secured"]);
             Assert.False(vendor.Columns["Name"].ExtendedProperties.ContainsKey("Secured"));
             Assert.Equal("50", vendor.Columns["Name"].ExtendedProperties["MaxLength"]);
             Assert.True(adapter.VendorList.Tables[0].Columns["Name"].ExtendedProperties.ContainsKey("MaxLength"));

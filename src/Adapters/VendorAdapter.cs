@@ -403,6 +403,7 @@ vendorBO = null;
                 disableSecuredColumns(vendorDataSearch);
                 disableSecuredColumns(vendorList);
                 disableSecuredColumns(vendorListSearch);
+                disableSecuredColumns(glbVendorData);
             }
             else
             {
@@ -410,6 +411,7 @@ vendorBO = null;
                 disableAllColumns(vendorDataSearch);
                 disableAllColumns(vendorList);
                 disableAllColumns(vendorListSearch);
+                disableAllColumns(glbVendorData);
             }
             
             return; 
