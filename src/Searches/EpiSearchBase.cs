@@ -13,12 +13,6 @@ namespace Brironix.Mfg.UI.Searches
     public class NamedSearchCombo : EpiUltraCombo
     {
         public object Sender { get; set; }
-
-        public bool Visisble
-        {
-            get { return Visible; }
-            set { Visible = value; }
-        }
     }
 
     /// <summary>

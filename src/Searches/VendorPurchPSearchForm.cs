@@ -349,7 +349,7 @@ namespace Brironix.Mfg.UI.Searches
 			this.cmbNamedSearch.DisplayLayout.BandsSerializer.Add(ultraGridBand18);
 			this.cmbNamedSearch.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
 			this.cmbNamedSearch.Sender = null;
-			this.cmbNamedSearch.Visisble = true;
+			this.cmbNamedSearch.Visible = true;
 			// 
 			// ultraStatusBar1
 			// 
