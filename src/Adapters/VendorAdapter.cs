@@ -730,7 +730,7 @@ vendorBO = null;
                opts.DSDefined = new BO.VendorDataSet();
                 /***    Define the results DataSet here. ***/
 
-                Brironix.Mfg.UI.Searches.EpiSearchEngine oSearch = new Brironix.Mfg.UI.Searches.EpiSearchEngine((IEpiAdapter)this);
+                Brironix.Mfg.UI.Searches.EpiSearchEngine oSearch = new Brironix.Mfg.UI.Searches.EpiSearchEngine(this);
 
                 if(opts.SearchMode == SearchMode.Custom)
                 {
@@ -852,7 +852,7 @@ vendorBO = null;
                opts.DSDefined = new BO.VendorDataSet();
                 /***    Define the results DataSet here. ***/
 
-                Brironix.Mfg.UI.Searches.EpiSearchEngine oSearch = new Brironix.Mfg.UI.Searches.EpiSearchEngine((IEpiAdapter)this);
+                Brironix.Mfg.UI.Searches.EpiSearchEngine oSearch = new Brironix.Mfg.UI.Searches.EpiSearchEngine(this);
 
                 if(opts.SearchMode == SearchMode.Custom)
                 {
@@ -978,7 +978,7 @@ vendorBO = null;
             if(this.OnBeforeAdapterMethod("GetList"))
             {
                 Brironix.Mfg.BO.VendorListDataSet ds = vendorBO.GetList(
-                    WhereClauseVendor,(int) opts.PageSize, opts.AbsolutePage, out MorePages);
+                    WhereClauseVendor,opts.PageSize, opts.AbsolutePage, out MorePages);
 
                 this.OnAfterAdapterMethod("GetList");
 
@@ -1088,7 +1088,7 @@ vendorBO = null;
                     WhereClauseVendBankAttch, WhereClauseVendCntMain, WhereClauseVenMFBill, 
                     WhereClauseVendorPP, WhereClauseVenPPMFBill, WhereClauseVenPPUPSEmail, 
                     WhereClauseVendPPRestriction, WhereClauseVendCnt, WhereClauseVendCntAttch, 
-                    WhereClauseVenUPSEmail,(int) opts.PageSize, 
+                    WhereClauseVenUPSEmail,opts.PageSize, 
                     opts.AbsolutePage, out MorePages);
 
                 this.OnAfterAdapterMethod("GetRows");

@@ -35,7 +35,7 @@ namespace Brironix.Mfg.UI.Adapters.Controls
         protected override IEpiAdapter GetAdapter() 
         {             
             // Each call makes a new adapter tied to the current Sender.
-            return new VendorAdapter((object)Sender); 
+            return new VendorAdapter(Sender); 
         }
     }
 }
