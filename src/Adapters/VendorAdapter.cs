@@ -2892,16 +2892,16 @@ vendorBO = null;
         /// <param name="Sender"></param>
         /// <param name="o"></param>
         /// <param name="num"></param>
-        /// <param name="partNum"></param>
+        /// <param name="id"></param>
         /// <param name="description"></param>
         /// <returns></returns>
-        public static bool InvokeSingleSelectSearch(object Sender, SearchOptions o, out int num, out string partNum, out string description)
+        public static bool InvokeSingleSelectSearch(object Sender, SearchOptions o, out int num, out string id, out string description)
         {
             Adapters.VendorAdapter adapter = new Brironix.Mfg.UI.Adapters.VendorAdapter(Sender);
             // The BOConnect result is not checked; InvokeSearch inside the search connects again
             // and throws if that fails.
             adapter.BOConnect();
-            return adapter.SingleSelectSearch(o, out num, out partNum, out description);
+            return adapter.SingleSelectSearch(o, out num, out id, out description);
         }
         
         /// <summary>

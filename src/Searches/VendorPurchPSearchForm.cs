@@ -1035,8 +1035,6 @@ namespace Brironix.Mfg.UI.Searches
 				System.Data.DataTable dt = (System.Data.DataTable)ugdSearchResults.DataSource;
 
 				System.Data.DataRow[] drs = new System.Data.DataRow[this.ugdSearchResults.Selected.Rows.Count];
-                int pRelationCnt = dt.ParentRelations.Count;
-                int cRelationCnt = dt.ChildRelations.Count;
 				System.Data.DataRow dr;
 				System.Data.DataRowView drv;
 				int index;
